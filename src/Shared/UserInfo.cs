@@ -1,0 +1,8 @@
+namespace DeepView.Shared
+{
+	public enum UserInfo
+	{
+		Engineer,
+		Technician,
+	}
+}
