@@ -700,8 +700,8 @@ namespace DeepView.View
 											 + _maskedTextBox_Product3.Text);
 
 				EEPROMWriteTask work = new EEPROMWriteTask(address, EepromContentType.Product, productType.Data);
-				// "which" is reassigned after the cycle and product tasks only, so the install and
-				// install2 branches clear the flag on whichever of those two was queued last.
+				// Every branch clears the flag on the task held in "which" and then holds its own
+				// task there, so only the last task queued resets the unit.
 				if (which != null && which.ShouldReset) { which.ShouldReset = false; }
 				work.ShouldReset = true;
 				if (isDirectComm)
@@ -736,6 +736,7 @@ namespace DeepView.View
 						firstDirect = true;
 					}
 				}
+				which = work;
 				ServiceManager.EEPROMWriteService.PushTask(work);
 			}
 			if (IsValidInstall2Format)
@@ -758,6 +759,7 @@ namespace DeepView.View
 						firstDirect = true;
 					}
 				}
+				which = work;
 				ServiceManager.EEPROMWriteService.PushTask(work);
 			}
 		}
