@@ -17,7 +17,6 @@ namespace DeepView.View
 		[STAThread]
 		public static void Main(string[] args)
 		{
-			Application.EnableVisualStyles();
 			Application.Run(CreateView(args));
 		}
 
