@@ -571,7 +571,8 @@ namespace DeepView.View
 					,  _maskedTextBox_Cycle2
 					,  _maskedTextBox_Cycle3
 				};
-				FillOptionFromXml(navigator, "/OptionCode/ModelInfo/CycleOption", 3, textBoxes);
+				if (_userLevel == Shared.UserInfo.Engineer)
+					FillOptionFromXml(navigator, "/OptionCode/ModelInfo/CycleOption", 3, textBoxes);
 
 				textBoxes = new MaskedTextBox[]{
 					_maskedTextBox_Installation2_0

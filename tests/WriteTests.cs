@@ -68,6 +68,27 @@ namespace DeepView.View.Tests
 			view.Close();
 		}
 
+		[Fact]
+		public void TechnicianOptionFileWritesNoCycleCode()
+		{
+			IndoorOptionWritingView view = Ui.Start("--technician");
+			OpenOptionFile(view, OptionFile("01ABCD", "1BCDEF"));
+			Assert.Equal("", view._maskedTextBox_Cycle1.Text);
+			Ui.Row(view, "20.00.01").Checked = true;
+
+			view._uiWriteButton.PerformClick();
+			Ui.Pump(() => Ui.Output.ToString().Contains("write Install2"));
+
+			Assert.Equal(new[]
+			{
+				"20.00.01 write Product " + Product,
+				"20.00.01 write Install 021111-122222-233333-344444",
+				"20.00.01 write Install2 05EEEE-1FFFFF-200000-311111",
+				"20.00.01 reset",
+			}, Ui.Printed());
+			view.Close();
+		}
+
 		[Theory]
 		[InlineData("01ABCG", "1BCDEF", "value should be a number")]
 		[InlineData("01ABC", "1BCDEF", "value length is not 6")]
