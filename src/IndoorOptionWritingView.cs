@@ -108,7 +108,7 @@ namespace DeepView.View
             foreach (DeviceUnit thisUnit in l2units) units.Add(thisUnit);
 
 			// These service subscriptions are removed in both the close button handler and
-			// FormClosed.
+			// FormClosed. The unit subscriptions below are removed in FormClosed.
 			ServiceManager.EEPROMWriteService.SystemFeedbackReceived += new EventHandler<SystemFeedbackArgs>(EEPROMWriteService_SystemFeedbackReceived);
 
 			foreach (DeviceUnit thisUnit in units)
@@ -543,8 +543,9 @@ namespace DeepView.View
 
 			try
 			{
-				XmlReader reader = XmlReader.Create(openFileDialog.FileName);
-				XPathDocument doc = new XPathDocument(reader);
+				XPathDocument doc;
+				using (XmlReader reader = XmlReader.Create(openFileDialog.FileName))
+					doc = new XPathDocument(reader);
 
 				XPathNavigator navigator = doc.CreateNavigator();
 				MaskedTextBox[] textBoxes = new MaskedTextBox[]{
@@ -861,6 +862,8 @@ namespace DeepView.View
 		{
 			ServiceManager.DeviceUnitService.DeviceAdded -= new EventHandler<DeviceAddedEventArgs>(DeviceUnitService_DeviceAdded);
 			ServiceManager.EEPROMWriteService.SystemFeedbackReceived -= new EventHandler<SystemFeedbackArgs>(EEPROMWriteService_SystemFeedbackReceived);
+			foreach (DeviceUnit thisUnit in _foundOutdoorUnits.Values)
+				thisUnit.EntityUpdated -= new EventHandler<DataEntityEventArgs>(DeviceEntityUpdated);
 
 			Close();
 		}
@@ -884,17 +887,17 @@ namespace DeepView.View
 		private void _uiDirectCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
 			IsDirectComm = false;
-			_checkBox_SelectAll.Enabled = true;
-			_uiDeviceListView.Enabled = true;
+			_checkBox_SelectAll.Enabled = !((CheckBox)sender).Checked;
+			_uiDeviceListView.Enabled = !((CheckBox)sender).Checked;
 			_uiDeviceListView.Items.Clear();
 			// The list is rebuilt from every unit found so far. IsDirectComm is cleared while this
-			// runs and set again at the end.
+			// runs and then follows the checkbox.
 			foreach (DeviceUnit thisUnit in _foundOutdoorUnits.Values)
 			{
 				UpdateListViewItem(thisUnit, "", 0);
 			}
 			_deviceUnitUpdateWhenAdd = true;
-			IsDirectComm = true;
+			IsDirectComm = ((CheckBox)sender).Checked;
 		}
 
 		private void btn_OptionUI_Click(object sender, EventArgs e)

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,7 +30,12 @@ namespace DeepView.View.Tests
 			Assert.Equal("050000-100000-200000-300000", Ui.Cell(view, "50.00.01", "STR_ad_option_install_2"));
 			Assert.Equal("030000-100000-200000-300000", Ui.Cell(view, "50.00.01", "STR_ad_option_cycle"));
 			Assert.True(Ui.Find<GroupBox>(view, "_groupBox_CycleOption").Visible);
+
+			// The units outlive the view: once it is closed, none of them keeps a handler into it.
+			List<Shared.DeviceUnit> units = ServiceManager.DeviceUnitService.FindDeviceUnits(Shared.NASA.NAddress.AddressClass.Indoor);
 			view.Close();
+			FieldInfo updated = typeof(Shared.DeviceUnit).GetField("EntityUpdated", BindingFlags.NonPublic | BindingFlags.Instance);
+			Assert.All(units, unit => Assert.Null(updated.GetValue(unit)));
 		}
 
 		[Fact]
